@@ -154,12 +154,12 @@ namespace Com.Belrorel.Welvolio {
 		static void n_WelvoLioServiceCallback_I (IntPtr jnienv, IntPtr native__this, int e)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Belrorel.Welvolio.WelvoLioServiceCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.WelvoLioServiceCallback (e);
+			__this.OnWelvoLioServiceCallback (e);
 		}
 #pragma warning restore 0169
 
 		[Register ("welvoLioServiceCallback", "(I)V", "GetWelvoLioServiceCallback_IHandler")]
-		public override unsafe void WelvoLioServiceCallback (int e)
+		public override unsafe void OnWelvoLioServiceCallback (int e)
 		{
 			const string __id = "welvoLioServiceCallback.(I)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
