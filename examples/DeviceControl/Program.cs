@@ -1,4 +1,5 @@
 using System;
+using Android.Content;
 using Android.Telephony.Data;
 using Com.Belrorel.Welvolio;
 
@@ -30,3 +31,28 @@ Console.WriteLine ($"Key 3 locked: {device.LockHardwareKeys (3)}");
 Console.WriteLine ($"Serial number: {device.DeviceSerialNumber}");
 Console.WriteLine ($"IMEI 1: {device.GetImei (0)}, IMEI 2: {device.GetImei (1)}");
 Console.WriteLine ($"SDK version: {device.WelvoLioSDKVer}");
+
+// Events: a WelvoLioServiceCallback around the app's own ICallBack.
+var events = new WelvoLioServiceCallback (new PrintingCallBack ());
+device.RegisterCallback (events);
+device.SetPreAirplaneModeNotification (true);
+device.SetPreShutDownNotification (true);
+device.SetAirplaneModeAlwaysOn (true);
+device.EnableWifiHotSpot ();
+device.EnableBluetoothTethering ();
+StandInHost.ChangeCallState (1, 2, 3);
+StandInHost.ShutDown ();
+device.UnRegisterCallback (events);
+
+// The device's AIDL service, through the binder that the host hands out.
+var service = WelvoLioServiceStub.AsInterface (StandInHost.BindService ())!;
+device.SetNFCAlwaysOn (true);
+Console.WriteLine ($"NFC, set through WelvoLio.Instance, read through AsInterface: {service.NFCState}");
+
+class PrintingCallBack : Java.Lang.Object, ICallBack
+{
+	public void NotifyClient (int code) => Console.WriteLine ($"Event code: {code}");
+
+	public void NotifyPreciseCallState (int ringer, int foreground, int background)
+		=> Console.WriteLine ($"Call state: ringer {ringer}, foreground {foreground}, background {background}");
+}
