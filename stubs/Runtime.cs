@@ -27,7 +27,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer,
 		TransferLocalRef,
-		TransferGlobalRef,
 	}
 
 	public interface IJavaObject
