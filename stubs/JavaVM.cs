@@ -314,12 +314,17 @@ namespace Java.Interop
 					var map = type.GetInterfaceMap (i);
 					for (int k = 0; k < map.InterfaceMethods.Length; k++)
 						if (map.TargetMethods [k].DeclaringType!.IsSubclassOf (boundBase) &&
-								map.InterfaceMethods [k].GetCustomAttribute<RegisterAttribute> (false) is { Connector.Length: > 0 } register)
+								RegisterOf (map.InterfaceMethods [k]) is { Connector.Length: > 0 } register)
 							AddNative (cls, register, i);
 				}
 				return managedClasses [type] = cls;
 			}
 		}
+
+		/// <summary>A method's [Register], or, for a getter, its property's.</summary>
+		static RegisterAttribute? RegisterOf (MethodInfo method)
+			=> method.GetCustomAttribute<RegisterAttribute> (false)
+				?? method.DeclaringType!.GetProperties ().FirstOrDefault (p => p.GetMethod == method)?.GetCustomAttribute<RegisterAttribute> (false);
 
 		static void AddOverride (JavaClass cls, MethodInfo method, Type? baseType)
 		{
