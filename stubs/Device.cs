@@ -83,21 +83,19 @@ namespace Java.Interop
 			remoteStub.Methods [AsBinder] = (self, a) => self;
 			var serviceCallback = JavaVM.Define ("com/belrorel/welvolio/WelvoLioServiceCallback", "com/belrorel/welvolio/IRemoteCallback$Stub");
 			serviceCallback.Constructors ["(Lcom/belrorel/welvolio/CallBack;)V"] = KeepCallBack;
-			serviceCallback.Methods ["getCallBack.()Lcom/belrorel/welvolio/CallBack;"] = (self, a) => (IntPtr) JavaVM.Instance (self).State!;
+			serviceCallback.Methods ["getCallBack.()Lcom/belrorel/welvolio/CallBack;"] = (self, a) => Held (self);
 			serviceCallback.Methods ["setCallBack.(Lcom/belrorel/welvolio/CallBack;)V"] = KeepCallBack;
-			serviceCallback.Methods ["welvoLioServiceCallback.(I)V"] = (self, a) => JavaVM.CallVirtual ((IntPtr) JavaVM.Instance (self).State!, "notifyClient.(I)V", a);
-			serviceCallback.Methods ["notifyPreciseCallState.(III)V"] = (self, a) => JavaVM.CallVirtual ((IntPtr) JavaVM.Instance (self).State!, "notifyPreciseCallState.(III)V", a);
+			serviceCallback.Methods ["welvoLioServiceCallback.(I)V"] = (self, a) => JavaVM.CallVirtual (Held (self), "notifyClient.(I)V", a);
+			serviceCallback.Methods ["notifyPreciseCallState.(III)V"] = (self, a) => JavaVM.CallVirtual (Held (self), "notifyPreciseCallState.(III)V", a);
 
 			var face = JavaVM.Define (Service, null, ["android/os/IInterface"], isInterface: true);
 			var stub = JavaVM.Define (Stub, "android/os/Binder", [Service], isAbstract: true);
-			stub.Constructors ["()V"] = (self, a) => null;
 			stub.Methods [AsBinder] = (self, a) => self;
-			stub.Methods ["onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"] = (self, a) => false;
 			stub.Statics ["asInterface.(Landroid/os/IBinder;)Lcom/belrorel/welvolio/IWelvoLioService;"] = a => AsInterface ((IntPtr) a [0]!);
 			stub.Statics ["setDefaultImpl.(Lcom/belrorel/welvolio/IWelvoLioService;)Z"] = a => SetDefaultImpl ((IntPtr) a [0]!);
 			stub.Statics ["getDefaultImpl.()Lcom/belrorel/welvolio/IWelvoLioService;"] = a => defaultImpl;
 			var proxy = JavaVM.Define (Stub + "$Proxy", "java/lang/Object", [Service]);
-			proxy.Methods [AsBinder] = (self, a) => (IntPtr) JavaVM.Instance (self).State!;
+			proxy.Methods [AsBinder] = (self, a) => Held (self);
 			var fallback = JavaVM.Define (Service + "$Default", "java/lang/Object", [Service]);
 			fallback.Constructors ["()V"] = (self, a) => null;
 			fallback.Methods [AsBinder] = (self, a) => IntPtr.Zero;
@@ -105,7 +103,7 @@ namespace Java.Interop
 			var welvoLio = JavaVM.Define ("com/belrorel/welvolio/WelvoLio", "java/lang/Object");
 			foreach (var key in ServiceMethods) {
 				face.Methods [key] = null;
-				proxy.Methods [key] = (self, a) => Forward ((IntPtr) JavaVM.Instance (self).State!, key, a);
+				proxy.Methods [key] = (self, a) => Forward (Held (self), key, a);
 				fallback.Methods [key] = (self, a) => JavaVM.Zero (key);
 				device.Methods [key] = (self, a) => Answer (key, a);
 				welvoLio.Methods [WelvoLioName (key)] = (self, a) => JavaVM.CallVirtual (service, key, a);
@@ -114,6 +112,9 @@ namespace Java.Interop
 			var instance = JavaVM.New (welvoLio);
 			welvoLio.Statics ["getInstance.()Lcom/belrorel/welvolio/WelvoLio;"] = a => instance;
 		}
+
+		/// <summary>The object that a WelvoLioServiceCallback, a Proxy or a BinderProxy holds.</summary>
+		static IntPtr Held (IntPtr self) => (IntPtr) JavaVM.Instance (self).State!;
 
 		static object? KeepCallBack (IntPtr self, object?[] args)
 		{
@@ -167,7 +168,7 @@ namespace Java.Interop
 		/// </summary>
 		static object? Forward (IntPtr binder, string key, object?[] args)
 		{
-			var behind = JavaVM.Instance (binder).Class.Name == "android/os/BinderProxy" ? (IntPtr) JavaVM.Instance (binder).State! : binder;
+			var behind = JavaVM.Instance (binder).Class.Name == "android/os/BinderProxy" ? Held (binder) : binder;
 			if (JavaVM.Implements (behind, key))
 				return JavaVM.CallVirtual (behind, key, args);
 			return defaultImpl != IntPtr.Zero ? JavaVM.CallVirtual (defaultImpl, key, args) : JavaVM.Zero (key);

@@ -59,26 +59,26 @@ namespace Java.Interop
 			internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
 
 			/// <summary>
-			/// Virtual when self is of the members' own type; else non-virtual on the members' Java
-			/// class, so that a managed override that calls its base reaches Java, not itself.
+			/// Virtual when self is of the members' own type, or always; else non-virtual on the
+			/// members' Java class, so that a managed override that calls its base reaches Java, not
+			/// itself.
 			/// </summary>
-			object? Virtual (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+			object? Call (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters, bool always)
 			{
 				var cls = members.Class;
-				JavaVM.MethodId (cls, encodedMember);
+				JavaVM.Require (cls, encodedMember);
 				var handle = ((global::Java.Lang.Object) self).Handle;
 				var args = JavaVM.ReadArguments (encodedMember, parameters);
-				return self.GetType () == members.ManagedPeerType
+				return always || self.GetType () == members.ManagedPeerType
 					? JavaVM.CallVirtual (handle, encodedMember, args)
 					: JavaVM.CallNonvirtual (cls, handle, encodedMember, args);
 			}
 
+			object? Virtual (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+				=> Call (encodedMember, self, parameters, false);
+
 			object? Abstract (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-			{
-				JavaVM.MethodId (members.Class, encodedMember);
-				var handle = ((global::Java.Lang.Object) self).Handle;
-				return JavaVM.CallVirtual (handle, encodedMember, JavaVM.ReadArguments (encodedMember, parameters));
-			}
+				=> Call (encodedMember, self, parameters, true);
 
 			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> (bool) Virtual (encodedMember, self, parameters)!;

@@ -70,6 +70,7 @@ namespace Java.Interop
 		static readonly Dictionary<IntPtr, global::Java.Lang.Object> peers = new ();
 		static readonly Dictionary<Type, JavaClass> managedClasses = new ();
 		static readonly List<string> methodKeys = new ();
+		static readonly Dictionary<string, IntPtr> methodIds = new ();
 		static readonly Dictionary<string, List<Type>> bound = new ();
 		static readonly HashSet<Assembly> scanned = new ();
 		static long count;
@@ -121,18 +122,22 @@ namespace Java.Interop
 
 		internal static string? GetString (IntPtr handle) => handle == IntPtr.Zero ? null : (string) Instance (handle).State!;
 
-		/// <summary>GetMethodID: the class, its superclasses or its interfaces must declare the method.</summary>
-		internal static IntPtr MethodId (JavaClass cls, string key)
+		/// <summary>As GetMethodID: the class, its superclasses or its interfaces must declare the method.</summary>
+		internal static void Require (JavaClass cls, string key)
 		{
 			if (!cls.Declares (key))
 				throw new MissingMethodException ($"java.lang.NoSuchMethodError: no method {key} in class {cls.Name}");
+		}
+
+		internal static IntPtr MethodId (JavaClass cls, string key)
+		{
+			Require (cls, key);
 			lock (gate) {
-				int index = methodKeys.IndexOf (key);
-				if (index < 0) {
+				if (!methodIds.TryGetValue (key, out var id)) {
 					methodKeys.Add (key);
-					index = methodKeys.Count - 1;
+					methodIds [key] = id = (IntPtr) methodKeys.Count;
 				}
-				return (IntPtr) (index + 1);
+				return id;
 			}
 		}
 
