@@ -48,6 +48,15 @@ public class EventTests
 		}, recorder.Codes);
 	}
 
+	[Fact]
+	public void AppsOwnCallReachesItsCallBack ()
+	{
+		var recorder = new Recorder ();
+		IRemoteCallback callback = new WelvoLioServiceCallback (recorder);
+		callback.WelvoLioServiceCallback (CallBack.BelrorelHotspotEnableSuccess);
+		Assert.Equal (new [] { CallBack.BelrorelHotspotEnableSuccess }, recorder.Codes);
+	}
+
 	sealed class Overriding : WelvoLioServiceCallback
 	{
 		public Overriding (ICallBack callBack) : base (callBack) {}
